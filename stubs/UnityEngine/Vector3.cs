@@ -34,8 +34,15 @@ namespace UnityEngine
             double offset = current - target;
             double rate = velocity + omega * offset;
             double decay = Math.Exp(-omega * t);
+            float next = (float)(target + (offset + rate * t) * decay);
             velocity = (float)((velocity - omega * rate * t) * decay);
-            return (float)(target + (offset + rate * t) * decay);
+            // Too near for a float to step closer: it comes to rest on the target.
+            if (next == current)
+            {
+                velocity = 0;
+                return target;
+            }
+            return next;
         }
     }
 
