@@ -8,6 +8,7 @@ public static class Player
     public static readonly string[] sets = { "42043", "42008", "8110", "8265", "41999", "42042", "42052", "8459", "8258", "42025", "8053", "42039", "42000", "42030", "9397", "8043", "8285", "9395", "8421", "8297", "42009", "9396", "8653", "8070", "8275", "8145", "8386", "42038", "8069", "9398", "8109", "42029", "8294", "42024", "42056" };
     static readonly int[] books = { 2, 3, 5, 3, 4, 2, 2, 1, 4, 1, 3, 2, 4, 4, 5, 5, 6, 6, 2, 7, 6, 4, 1, 6, 4, 2, 1, 3, 5, 5, 6, 5, 5, 6, 1 };
     const int framesPerSecond = 60;
+    const float frameTime = 1f / framesPerSecond;
     static readonly Vector3 emptySpot = new Vector3(-10, -10, 0);
 
     // Each argument is one input; the screen is printed unless the app quit or loaded another scene.
@@ -53,7 +54,7 @@ public static class Player
         model.button = new AudioClip();
         model.button.name = "button";
         app.AddComponent<downloadpdf>();
-        Engine.Frame(1f / framesPerSecond);
+        Engine.Frame(frameTime);
     }
 
     static GameObject Button(string name, float x, float y)
@@ -78,7 +79,7 @@ public static class Player
             Input.mousePosition = target == null ? emptySpot : new Vector3(target.transform.position.x - camera.x, target.transform.position.y - camera.y, 0);
             Input.mouseButtonDown = true;
         }
-        return Engine.Frame(1f / framesPerSecond);
+        return Engine.Frame(frameTime);
     }
 
     // Runs frames with no input; false once the app has quit or loaded another scene.
@@ -86,7 +87,7 @@ public static class Player
     {
         for (int frame = 0; frame < seconds * framesPerSecond; frame++)
         {
-            if (!Engine.Frame(1f / framesPerSecond))
+            if (!Engine.Frame(frameTime))
                 return false;
         }
         return true;

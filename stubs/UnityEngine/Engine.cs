@@ -18,7 +18,8 @@ namespace UnityEngine
         public static bool Frame(float deltaTime)
         {
             Time.deltaTime = deltaTime;
-            foreach (MonoBehaviour behaviour in Behaviours())
+            List<MonoBehaviour> behaviours = Behaviours();
+            foreach (MonoBehaviour behaviour in behaviours)
             {
                 if (!behaviour.started)
                 {
@@ -26,7 +27,7 @@ namespace UnityEngine
                     Call(behaviour, "Start");
                 }
             }
-            foreach (MonoBehaviour behaviour in Behaviours())
+            foreach (MonoBehaviour behaviour in behaviours)
                 Call(behaviour, "Update");
             Input.mouseButtonDown = false;
             Input.keyUp = KeyCode.None;

@@ -26,7 +26,7 @@ namespace UnityEngine
                 SmoothDamp(current.z, target.z, ref currentVelocity.z, smoothTime));
         }
 
-        // A critically damped spring, solved exactly over the frame's time, so it never overshoots.
+        // A critically damped spring, solved exactly over the frame's time.
         static float SmoothDamp(float current, float target, ref float velocity, float smoothTime)
         {
             double omega = 2 / smoothTime;
