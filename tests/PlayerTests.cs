@@ -70,6 +70,9 @@ public class PlayerTests
         Player.Main(new[] { "next", "next", "back" });
         AssertScreen("0/35", -20, "");
         Assert.Equal(3, Count("PlayOneShot button"));
+        Player.Feed("next");
+        Engine.Frame(0);
+        Assert.Equal(-20, Mathf.RoundToInt(GameObject.Find("panel").transform.position.x));
     }
 
     [Fact]

@@ -37,7 +37,7 @@ namespace UnityEngine
             float next = (float)(target + (offset + rate * t) * decay);
             velocity = (float)((velocity - omega * rate * t) * decay);
             // Too near for a float to step closer: it comes to rest on the target.
-            if (next == current)
+            if (next == current && t > 0)
             {
                 velocity = 0;
                 return target;
